@@ -13,9 +13,20 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.DataVisualization.Charting;
 using DravanoDataAccess;
 using System.Configuration.Provider;
+using System.Globalization;
+using Farpoint = FarPoint.Web.Spread;
 
 public partial class Commom_Selection_Process : System.Web.UI.Page
 {
+    DAccess2 d2 = new DAccess2();
+    DAccess2 dt = new DAccess2();
+    DataSet ds = new DataSet();
+    string user_code = "";
+    string college_code = "";
+    string admisionvalue = "";
+    bool editableRights = false;
+    bool recptset = false;
+
     public void admitsave(bool showFee)
     {
         int already = 0;
@@ -133,7 +144,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
 
                     if (checkconces)
                     {
-                        string getvalce = d2.GetFunction("select value from Master_Settings where settings='GeneralFeeAllot' and usercode='" + usercode + "'");
+                        string getvalce = d2.GetFunction("select value from Master_Settings where settings='GeneralFeeAllot' and usercode='" + user_code + "'");
                         if (TabContainer1.ActiveTabIndex == 0)
                         {
                             if (upflg == false)
@@ -165,17 +176,17 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                             else
                                             {
 
-                                                for (int h = 0; h < gridAdmLedge.Rows.Count; h++)
+                                                for (int h = 0; h < gridFeeDet.Rows.Count; h++)
                                                 {
-                                                    Label lblHeader = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmHeaderId");
-                                                    Label lblLedger = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmLedgerId");
-                                                    TextBox txtFeee = (TextBox)gridAdmLedge.Rows[h].FindControl("txtAdmFeeAllot");
-                                                    TextBox txtDedu = (TextBox)gridAdmLedge.Rows[h].FindControl("txtAdmDeduc");
-                                                    Label lblDeduReason = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmDedRes");
-                                                    Label lblTotal = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmFeeTotal");
-                                                    Label lblFine = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmFine");
-                                                    Label lblPaymode = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmPaymode");
-                                                    Label lblRefund = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmRefund");
+                                                    Label lblHeader = (Label)gridFeeDet.Rows[h].FindControl("lblAdmHeaderId");
+                                                    Label lblLedger = (Label)gridFeeDet.Rows[h].FindControl("lblAdmLedgerId");
+                                                    TextBox txtFeee = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmFeeAllot");
+                                                    TextBox txtDedu = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmDeduc");
+                                                    Label lblDeduReason = (Label)gridFeeDet.Rows[h].FindControl("lblAdmDedRes");
+                                                    Label lblTotal = (Label)gridFeeDet.Rows[h].FindControl("lblAdmFeeTotal");
+                                                    Label lblFine = (Label)gridFeeDet.Rows[h].FindControl("lblAdmFine");
+                                                    Label lblPaymode = (Label)gridFeeDet.Rows[h].FindControl("lblAdmPaymode");
+                                                    Label lblRefund = (Label)gridFeeDet.Rows[h].FindControl("lblAdmRefund");
 
 
                                                     headeridvalues = Convert.ToString(lblHeader.Text);
@@ -187,6 +198,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                     dec_res = lblDeduReason.Text;
 
                                                     tot_amt = load - dec_val;
+                                                    cons_amt_tot = 0;
 
                                                     if (HTConHeaderF.ContainsKey(Convert.ToString(headeridvalues)) && HTConLedgerF.ContainsKey(Convert.ToString(lg)) && tot_amt != 0)
                                                     {
@@ -273,17 +285,17 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                             else
                                             {
 
-                                                for (int h = 0; h < gridAdmLedge.Rows.Count; h++)
+                                                for (int h = 0; h < gridFeeDet.Rows.Count; h++)
                                                 {
-                                                    Label lblHeader = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmHeaderId");
-                                                    Label lblLedger = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmLedgerId");
-                                                    TextBox txtFeee = (TextBox)gridAdmLedge.Rows[h].FindControl("txtAdmFeeAllot");
-                                                    TextBox txtDedu = (TextBox)gridAdmLedge.Rows[h].FindControl("txtAdmDeduc");
-                                                    Label lblDeduReason = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmDedRes");
-                                                    Label lblTotal = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmFeeTotal");
-                                                    Label lblFine = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmFine");
-                                                    Label lblPaymode = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmPaymode");
-                                                    Label lblRefund = (Label)gridAdmLedge.Rows[h].FindControl("lblAdmRefund");
+                                                    Label lblHeader = (Label)gridFeeDet.Rows[h].FindControl("lblAdmHeaderId");
+                                                    Label lblLedger = (Label)gridFeeDet.Rows[h].FindControl("lblAdmLedgerId");
+                                                    TextBox txtFeee = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmFeeAllot");
+                                                    TextBox txtDedu = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmDeduc");
+                                                    Label lblDeduReason = (Label)gridFeeDet.Rows[h].FindControl("lblAdmDedRes");
+                                                    Label lblTotal = (Label)gridFeeDet.Rows[h].FindControl("lblAdmFeeTotal");
+                                                    Label lblFine = (Label)gridFeeDet.Rows[h].FindControl("lblAdmFine");
+                                                    Label lblPaymode = (Label)gridFeeDet.Rows[h].FindControl("lblAdmPaymode");
+                                                    Label lblRefund = (Label)gridFeeDet.Rows[h].FindControl("lblAdmRefund");
 
 
                                                     headeridvalues = Convert.ToString(lblHeader.Text);
@@ -294,6 +306,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                     double.TryParse(Convert.ToString(txtDedu.Text), out dec_val);
                                                     double.TryParse(Convert.ToString(lblTotal.Text), out tot_amt);
                                                     tot_amt = load - dec_val;
+                                                    cons_amt_tot = 0;
 
                                                     if (HTConHeaderF.ContainsKey(Convert.ToString(headeridvalues)) && HTConLedgerF.ContainsKey(Convert.ToString(lg)) && tot_amt != 0)
                                                     {
@@ -507,7 +520,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         }
         else
         {
-            if (gridAdmLedge.Rows.Count > 0)
+            if (gridFeeDet.Rows.Count > 0)
             {
                 this.imgdiv2.Visible = false;
                 if ((TabContainer1.ActiveTabIndex == 0 && FpSpread3.Visible == true) || (TabContainer1.ActiveTabIndex == 1 && FpSpread1.Visible == true))
@@ -575,5 +588,288 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
     public void btn_popclose_Click(object sender, EventArgs e)
     {
         this.imgdiv2.Visible = false;
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        user_code = Convert.ToString(Session["usercode"]);
+        if (!IsPostBack)
+        {
+            ds = d2.select_method_wo_parameter("select collname,college_code from collinfo", "Text");
+            ddl_collegename.DataSource = ds;
+            ddl_collegename.DataTextField = "collname";
+            ddl_collegename.DataValueField = "college_code";
+            ddl_collegename.DataBind();
+            ddl_collegename_SelectedIndexChanged(sender, e);
+            txt_curdate.Text = DateTime.Now.ToString("dd/MM/yyyy");
+        }
+    }
+
+    protected void ddl_collegename_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        ddl_batch.DataSource = d2.select_method_with_parameter("select distinct batch_year from applyn where college_code=@college order by batch_year desc", hat, "Text");
+        ddl_batch.DataTextField = "batch_year";
+        ddl_batch.DataValueField = "batch_year";
+        ddl_batch.DataBind();
+        ddldept.DataSource = d2.select_method_with_parameter("select Degree_Code,Dept_Name from Degree where college_code=@college order by Degree_Code", hat, "Text");
+        ddldept.DataTextField = "Dept_Name";
+        ddldept.DataValueField = "Degree_Code";
+        ddldept.DataBind();
+        bindseattype();
+        int duration = 0;
+        int.TryParse(getScalar("select max(Duration) from Degree where college_code=@college", hat), out duration);
+        ddl_sem.Items.Clear();
+        for (int sem = 1; sem <= duration; sem++)
+        {
+            ddl_sem.Items.Add(Convert.ToString(sem));
+        }
+        bindTextVal(ddlconces, "DedRe");
+        ddlconces.Items.Insert(0, "Select");
+        bindTextVal(ddlreason, "AdmRe");
+    }
+
+    private void bindTextVal(DropDownList ddl, string criteria)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@criteria", criteria);
+        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        ddl.DataSource = d2.select_method_with_parameter("select TextVal,TextCode from TextValTable where TextCriteria=@criteria and college_code=@college order by TextCode", hat, "Text");
+        ddl.DataTextField = "TextVal";
+        ddl.DataValueField = "TextCode";
+        ddl.DataBind();
+    }
+
+    /// <summary>
+    /// Lists the applicants of the selected college, batch and department: Applied (FpSpread3),
+    /// Shortlist (FpSpread1) and Admitted (FpSpread2). The admission dialog shows when Applied or
+    /// Shortlist has someone to admit.
+    /// </summary>
+    protected void Button1_Click(object sender, EventArgs e)
+    {
+        loadspread(FpSpread3, "selection_status=0 and Admission_Status=0", true);
+        loadspread(FpSpread1, "selection_status=1 and Admission_Status=0", true);
+        loadspread(FpSpread2, "Admission_Status=1", false);
+        panelreason.Visible = FpSpread3.Visible || FpSpread1.Visible;
+    }
+
+    private void loadspread(Farpoint.FpSpread spread, string status, bool select)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        hat.Add("@batch", Convert.ToString(ddl_batch.SelectedValue));
+        hat.Add("@degree", Convert.ToString(ddldept.SelectedValue));
+        DataTable applicants = d2.select_method_with_parameter("select app_no,app_formno,stud_name,seattype from applyn where college_code=@college and batch_year=@batch and degree_code=@degree and " + status + " order by app_no", hat, "Text").Tables[0];
+        Farpoint.SheetView sheet = spread.Sheets[0];
+        sheet.RowCount = 0;
+        sheet.RowCount = applicants.Rows.Count + 1;
+        sheet.ColumnCount = 5;
+        string[] captions = { "S.No", "Select", "Application No", "Name", "Seat Type" };
+        for (int col = 0; col < captions.Length; col++)
+        {
+            sheet.Cells[0, col].Text = captions[col];
+        }
+        for (int row = 1; row <= applicants.Rows.Count; row++)
+        {
+            DataRow applicant = applicants.Rows[row - 1];
+            sheet.Cells[row, 0].Text = Convert.ToString(row);
+            sheet.Cells[row, 0].Tag = Convert.ToString(applicant["app_no"]);
+            if (select)
+            {
+                sheet.Cells[row, 1].CellType = new Farpoint.CheckBoxCellType();
+            }
+            sheet.Cells[row, 2].Text = Convert.ToString(applicant["app_formno"]);
+            sheet.Cells[row, 3].Text = Convert.ToString(applicant["stud_name"]);
+            sheet.Cells[row, 4].Text = subjectcode(Convert.ToString(applicant["seattype"]));
+        }
+        spread.Visible = applicants.Rows.Count > 0;
+    }
+
+    /// <summary>
+    /// Admit: asks to confirm the admission of the applicants ticked on the active tab, showing the
+    /// fee structure to edit first when ShowFeeStructure is set.
+    /// </summary>
+    protected void btnadmit_Click(object sender, EventArgs e)
+    {
+        Farpoint.FpSpread spread = TabContainer1.ActiveTabIndex == 0 ? FpSpread3 : TabContainer1.ActiveTabIndex == 1 ? FpSpread1 : FpSpread2;
+        spread.SaveChanges();
+        bool ticked = false;
+        for (int i = 1; i < spread.Sheets[0].Rows.Count; i++)
+        {
+            ticked = ticked || Convert.ToString(spread.Sheets[0].Cells[i, 1].Value) == "1";
+        }
+        if (!ticked)
+        {
+            errorspan.InnerHtml = "Choose Atleast One Student And Than Proceed";
+            poperrjs.Visible = true;
+            return;
+        }
+        if (ShowFeeStruct() == 1)
+        {
+            Hashtable hat = new Hashtable();
+            hat.Add("@degree", Convert.ToString(ddldept.SelectedValue));
+            hat.Add("@batch", Convert.ToString(ddl_batch.SelectedValue));
+            hat.Add("@seattype", Convert.ToString(ddl_seattype.SelectedValue));
+            hat.Add("@feecategory", getFeecategoryNEW(ddl_sem.SelectedValue).Value);
+            hat.Add("@finyear", d2.getCurrentFinanceYear(user_code, Convert.ToString(ddl_collegename.SelectedValue)));
+            DataTable fees = d2.select_method_with_parameter("select HeaderFK,LedgerFK,PayMode,FeeAmount,DeductAmout,DeductReason,TotalAmount as TotalAmt,RefundAmount,FineAmount from FT_FeeAllotDegree where DegreeCode=@degree and BatchYear=@batch and SeatType=@seattype and FeeCategory=@feecategory and FinYearFK=@finyear", hat, "Text").Tables[0];
+            gridFeeDet.DataSource = fees;
+            gridFeeDet.DataBind();
+            lblaltamt.Text = Convert.ToString(fees.Compute("sum(FeeAmount)", ""));
+            lblconsamt.Text = Convert.ToString(fees.Compute("sum(DeductAmout)", ""));
+            lbltotamt.Text = Convert.ToString(fees.Compute("sum(TotalAmt)", ""));
+            divstuddt.Visible = true;
+            trtotal.Visible = true;
+            ClientScript.RegisterStartupScript(GetType(), "feestructure", "document.getElementById('" + panel4.ClientID + "').style.display = 'block';", true);
+        }
+        imgdiv2.Visible = true;
+    }
+
+    protected void btnreason_click(object sender, EventArgs e)
+    {
+        panelreason.Visible = false;
+    }
+
+    protected void btnadd_Click(object sender, EventArgs e)
+    {
+        if (txtadd.Text.Trim() != "")
+        {
+            Hashtable hat = new Hashtable();
+            hat.Add("@reason", txtadd.Text.Trim());
+            hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+            d2.update_method_with_parameter("insert into TextValTable (TextVal,TextCriteria,college_code) values (@reason,'AdmRe',@college)", hat, "Text");
+            bindTextVal(ddlreason, "AdmRe");
+        }
+    }
+
+    protected void btnminus_Click(object sender, EventArgs e)
+    {
+        if (ddlreason.Items.Count > 0)
+        {
+            Hashtable hat = new Hashtable();
+            hat.Add("@code", ddlreason.SelectedValue);
+            d2.update_method_with_parameter("delete from TextValTable where TextCode=@code and TextCriteria='AdmRe'", hat, "Text");
+            bindTextVal(ddlreason, "AdmRe");
+        }
+    }
+
+    /// <summary>The dd/MM/yyyy date typed in the box; today when it holds no such date.</summary>
+    public DateTime TextToDate(TextBox txt)
+    {
+        DateTime date;
+        if (!DateTime.TryParseExact(txt.Text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+        {
+            date = DateTime.Today;
+        }
+        return date;
+    }
+
+    /// <summary>The fee category "semester Semester" of the college; value "0" when there is none.</summary>
+    public ListItem getFeecategoryNEW(string semester)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@textval", semester + " Semester");
+        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        DataTable category = d2.select_method_with_parameter("select TextVal,TextCode from TextValTable where TextCriteria='FEECA' and TextVal=@textval and college_code=@college", hat, "Text").Tables[0];
+        if (category.Rows.Count == 0)
+        {
+            return new ListItem("", "0");
+        }
+        return new ListItem(Convert.ToString(category.Rows[0]["TextVal"]), Convert.ToString(category.Rows[0]["TextCode"]));
+    }
+
+    public void checkEditablerights()
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@user", user_code);
+        editableRights = getScalar("select value from Master_Settings where settings='ConcessionRights' and usercode=@user", hat) == "1";
+    }
+
+    /// <summary>
+    /// The concession of each header and ledger that the settings give for the degree, reason, fee
+    /// category and concession type (0 amount, 1 percent).
+    /// </summary>
+    public void deductionAmount(string degreeCode, string reason, string feeCategory, int type, ref Hashtable headers, ref Hashtable ledgers)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@degree", degreeCode);
+        hat.Add("@reason", reason);
+        hat.Add("@feecategory", feeCategory);
+        hat.Add("@type", type);
+        DataTable settings = d2.select_method_with_parameter("select HeaderFK,LedgerFK,ConcessionValue from FT_ConcessionSettings where DegreeCode=@degree and ReasonCode=@reason and FeeCategory=@feecategory and ConcessionType=@type", hat, "Text").Tables[0];
+        foreach (DataRow setting in settings.Rows)
+        {
+            headers[Convert.ToString(setting["HeaderFK"])] = Convert.ToString(setting["ConcessionValue"]);
+            ledgers[Convert.ToString(setting["LedgerFK"])] = Convert.ToString(setting["ConcessionValue"]);
+        }
+    }
+
+    /// <summary>
+    /// Takes the concession (an amount for type 0, a percent of the total for type 1) off the total
+    /// and adds it to the deduction; the concession becomes the amount taken. No concession, no change.
+    /// </summary>
+    public void getInsertValues(int type, ref double total, ref double concession, ref double deduction)
+    {
+        if (concession == 0)
+        {
+            return;
+        }
+        double amount = type == 0 ? concession : total * concession / 100;
+        deduction += amount;
+        total -= amount;
+        concession = amount;
+    }
+
+    public string returnStudDeg(string appNo)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@appno", appNo);
+        return getScalar("select degree_code from applyn where app_no=@appno", hat);
+    }
+
+    public int AdmConfFormat()
+    {
+        int format = 0;
+        int.TryParse(getInsSetting("AdmissionConfirmationFormat"), out format);
+        return format;
+    }
+
+    public int ShowFeeStruct()
+    {
+        int show = 0;
+        int.TryParse(getInsSetting("ShowFeeStructure"), out show);
+        return show;
+    }
+
+    public void admissionNoGeneration()
+    {
+        admisionvalue = getInsSetting("AdmissionNoGeneration");
+    }
+
+    /// <summary>Batch year, degree code and a three-digit running number of the admissions to them.</summary>
+    public string genearateAdmissionNo(string collegeCode, string degreeCode, string batchYear)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@college", collegeCode);
+        hat.Add("@degree", degreeCode);
+        hat.Add("@batch", batchYear);
+        int admitted = Convert.ToInt32(getScalar("select count(*) from Registration where college_code=@college and degree_code=@degree and Batch_Year=@batch", hat));
+        return batchYear + degreeCode + (admitted + 1).ToString("000");
+    }
+
+    private string getInsSetting(string linkName)
+    {
+        Hashtable hat = new Hashtable();
+        hat.Add("@linkname", linkName);
+        hat.Add("@user", user_code);
+        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        return getScalar("select LinkValue from New_InsSettings where LinkName=@linkname and user_code=@user and college_code=@college", hat);
+    }
+
+    private string getScalar(string query, Hashtable hat)
+    {
+        DataTable table = d2.select_method_with_parameter(query, hat, "Text").Tables[0];
+        return table.Rows.Count == 0 ? "" : Convert.ToString(table.Rows[0][0]);
     }
 }

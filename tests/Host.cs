@@ -44,7 +44,7 @@ public sealed class Host : IDisposable
         run = Process.Start(start);
         using (HttpClient client = new HttpClient())
         {
-            for (DateTime until = DateTime.Now.AddSeconds(90); ; )
+            for (DateTime until = DateTime.Now.AddSeconds(90); DateTime.Now < until; System.Threading.Thread.Sleep(500))
             {
                 try
                 {
@@ -53,10 +53,9 @@ public sealed class Host : IDisposable
                         break;
                     }
                 }
-                catch (AggregateException) when (DateTime.Now < until)
+                catch (AggregateException)
                 {
                 }
-                System.Threading.Thread.Sleep(500);
             }
         }
     }

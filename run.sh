@@ -13,6 +13,7 @@ if [ -z "${SITE:-}" ]; then
   [ -f src/App_Data/college.db ] || cat src/App_Data/schema.sql stubs/sample-data.sql | sqlite3 src/App_Data/college.db
 fi
 host=$(mktemp -d)
+chmod 755 "$host" # nginx's worker (nobody, when run as root) keeps large request bodies in here
 cat > "$host/nginx.conf" <<CONF
 daemon off;
 pid $host/nginx.pid;

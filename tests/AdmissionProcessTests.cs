@@ -118,17 +118,21 @@ insert into Registration (App_No, Roll_Admit, degree_code, college_code, Batch_Y
     public void WithTheFeeStructureShownTheTypedAmountsAreAllotted()
     {
         host.Sql(@"insert into New_InsSettings values ('ShowFeeStructure', '1', 1, 13); insert into Master_Settings values ('ConcessionRights', 1, '1');
-insert into FT_ConcessionSettings values (1, 5, 3, 0, 1, 1, 1000);");
+insert into FT_ConcessionSettings values (1, 5, 3, 0, 1, 1, 1000);
+insert into FT_FeeAllotDegree values (1, 2026, 1, 3, 1, 2, 3, 1, 2000, 0, 0, 2000, 0, 0);
+-- Enough applicants that the postbacks pass 16 KB, which nginx keeps in a temporary file.
+with recursive n(i) as (select 6 union all select i + 1 from n where i < 99)
+  insert into applyn select i, 'APP0' || i, 'Applicant ' || i, 2026, 1, 13, 1, 1, 0, 0, null from n;");
         browser.Click("Button1");
         browser.Click("Button11", "FpSpread3$r1c1", "1", "ddlconces", "5");
         Assert.Contains("document.getElementById('panel4').style.display = 'block';", browser.Html);
-        Assert.Contains("<span id=\"lblaltamt\">30000</span>", browser.Html);
+        Assert.Contains("<span id=\"lblaltamt\">32000</span>", browser.Html);
         string feeBox = Regex.Match(browser.Html, "name=\"([^\"]*txtAdmFeeAllot)\"").Groups[1].Value;
 
         browser.Click("btn_errorclose", feeBox, "20000");
 
         Assert.Equal("Admitted Successfully", Message);
-        Assert.Equal(new[] { "1|20000|1000|19000|5", "2|5000|0|5000|0" }, host.Rows("select LedgerFK, FeeAmount, DeductAmout, TotalAmount, DeductReason from FT_FeeAllot order by LedgerFK"));
+        Assert.Equal(new[] { "1|20000|1000|19000|5", "2|5000|0|5000|0", "3|2000|0|2000|0" }, host.Rows("select LedgerFK, FeeAmount, DeductAmout, TotalAmount, DeductReason from FT_FeeAllot order by LedgerFK"));
     }
 
     [Theory]

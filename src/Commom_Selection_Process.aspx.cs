@@ -590,6 +590,11 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         this.imgdiv2.Visible = false;
     }
 
+    public void btn_poperrclose_Click(object sender, EventArgs e)
+    {
+        this.poperrjs.Visible = false;
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         user_code = Convert.ToString(Session["usercode"]);

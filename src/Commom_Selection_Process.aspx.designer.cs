@@ -20,6 +20,7 @@ public partial class Commom_Selection_Process
     protected global::System.Web.UI.WebControls.Button Button1;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl poperrjs;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl errorspan;
+    protected global::System.Web.UI.WebControls.Button btn_poperrclose;
     protected global::AjaxControlToolkit.TabContainer TabContainer1;
     protected global::AjaxControlToolkit.TabPanel TabPanel1;
     protected global::FarPoint.Web.Spread.FpSpread FpSpread3;

@@ -85,6 +85,9 @@ insert into applyn values (1, 'APP001', 'Anitha', 2026, 1, 13, 1, 1, 0, 0, null)
         Assert.Equal(new[] { "1|20261001|APP001|Anitha|1", "2|20261002|APP002|Bharath|1" },
             host.Rows("select App_No, Roll_Admit, Reg_No, Stud_Name, Current_Semester from Registration order by App_No"));
         Assert.Equal(new[] { "1|1", "2|1", "3|0" }, host.Rows("select app_no, Admission_Status from applyn where app_no < 4"));
+        browser.Click("btn_poperrclose");
+        browser.Click("Button1");
+        Assert.DoesNotContain("id=\"poperrjs\"", browser.Html);
         browser.PostBack("TabContainer1", "2");
         Assert.Contains("<td>Anitha</td>", browser.Html);
         Assert.Contains("<td>Bharath</td>", browser.Html);

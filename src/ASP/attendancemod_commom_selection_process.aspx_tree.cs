@@ -241,7 +241,23 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
             @__ctrl1 = this.__BuildControlerrorspan();
             __parser.AddParsedSubObject(@__ctrl1);
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br /><br />\r\n            <input type=\"button\" value=\"Close\" onclick=\"this.parentNode.style.display = 'none';\" />\r\n        "));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <br /><br />\r\n            "));
+            System.Web.UI.WebControls.Button @__ctrl2;
+            @__ctrl2 = this.__BuildControlbtn_poperrclose();
+            __parser.AddParsedSubObject(@__ctrl2);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            return __ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_poperrclose() {
+            System.Web.UI.WebControls.Button __ctrl;
+            __ctrl = new System.Web.UI.WebControls.Button();
+            this.btn_poperrclose = __ctrl;
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            ((System.Web.UI.Control)(__ctrl)).ID = "btn_poperrclose";
+            __ctrl.Text = "Close";
+            __ctrl.Click += new System.EventHandler(this.btn_poperrclose_Click);
             return __ctrl;
         }
 

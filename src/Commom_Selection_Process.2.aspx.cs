@@ -53,9 +53,9 @@ public partial class Commom_Selection_Process : System.Web.UI.Page,System.Web.Se
         }
         catch (Exception ex)
         {
-            // Any failure replaces the popup message with the full exception text, but does not
-            // make the popup visible.
+            // Any failure shows the full exception text in the popup.
             errorspan.InnerHtml = ex.ToString();
+            poperrjs.Visible = true;
         }
     }
    

@@ -77,20 +77,25 @@ insert into applyn values (1, 'APP001', 'Anitha', 2026, 1, 13, 1, 1, 0, 0, null)
     [Fact]
     public void AdmittingTickedApplicantsAllotsTheGeneralFeeAndRegistersThem()
     {
-        Admit(new[] { 1, 2 });
+        // A ledger with no deduction reason, a name with an apostrophe, and a third applicant whose
+        // seat type has no fee allotment.
+        host.Sql(@"update FT_FeeAllotDegree set DeductReason = null where LedgerFK = 2; update applyn set stud_name = 'Bharath D''Souza' where app_no = 2;
+insert into applyn values (6, 'APP006', 'Farah', 2026, 1, 13, 2, 1, 0, 0, null);");
+
+        Admit(new[] { 1, 2, 3 });
 
         Assert.Equal("Admitted Successfully", Message);
         Assert.Equal(new[] { "1|1|25000|0|25000|0", "1|2|5000|0|5000|0", "2|1|25000|0|25000|0", "2|2|5000|0|5000|0" },
             host.Rows("select App_No, LedgerFK, FeeAmount, DeductAmout, TotalAmount, DeductReason from FT_FeeAllot order by App_No, LedgerFK"));
-        Assert.Equal(new[] { "1|20261001|APP001|Anitha|1", "2|20261002|APP002|Bharath|1" },
+        Assert.Equal(new[] { "1|20261001|APP001|Anitha|1", "2|20261002|APP002|Bharath D'Souza|1" },
             host.Rows("select App_No, Roll_Admit, Reg_No, Stud_Name, Current_Semester from Registration order by App_No"));
-        Assert.Equal(new[] { "1|1", "2|1", "3|0" }, host.Rows("select app_no, Admission_Status from applyn where app_no < 4"));
+        Assert.Equal(new[] { "1|1", "2|1", "3|0", "6|0" }, host.Rows("select app_no, Admission_Status from applyn where app_no in (1, 2, 3, 6)"));
         browser.Click("btn_poperrclose");
         browser.Click("Button1");
         Assert.DoesNotContain("id=\"poperrjs\"", browser.Html);
         browser.PostBack("TabContainer1", "2");
         Assert.Contains("<td>Anitha</td>", browser.Html);
-        Assert.Contains("<td>Bharath</td>", browser.Html);
+        Assert.Contains("<td>Bharath D&#39;Souza</td>", browser.Html);
     }
 
     [Fact]
@@ -122,7 +127,7 @@ insert into Registration (App_No, Roll_Admit, degree_code, college_code, Batch_Y
     {
         host.Sql(@"insert into New_InsSettings values ('ShowFeeStructure', '1', 1, 13); insert into Master_Settings values ('ConcessionRights', 1, '1');
 insert into FT_ConcessionSettings values (1, 5, 3, 0, 1, 1, 1000);
-insert into FT_FeeAllotDegree values (1, 2026, 1, 3, 1, 2, 3, 1, 2000, 0, 0, 2000, 0, 0);
+insert into FT_FeeAllotDegree values (1, 2026, 1, 3, 1, 2, 3, 1, 2000, 0, null, 2000, 0, 0);
 -- Enough applicants that the postbacks pass 16 KB, which nginx keeps in a temporary file.
 with recursive n(i) as (select 6 union all select i + 1 from n where i < 99)
   insert into applyn select i, 'APP0' || i, 'Applicant ' || i, 2026, 1, 13, 1, 1, 0, 0, null from n;");
@@ -136,6 +141,12 @@ with recursive n(i) as (select 6 union all select i + 1 from n where i < 99)
 
         Assert.Equal("Admitted Successfully", Message);
         Assert.Equal(new[] { "1|20000|1000|19000|5", "2|5000|0|5000|0", "3|2000|0|2000|0" }, host.Rows("select LedgerFK, FeeAmount, DeductAmout, TotalAmount, DeductReason from FT_FeeAllot order by LedgerFK"));
+
+        // The same from the Shortlist tab.
+        browser.PostBack("TabContainer1", "1");
+        browser.Click("Button11", "FpSpread1$r1c1", "1");
+        browser.Click("btn_errorclose");
+        Assert.Equal(new[] { "1|25000|1000|24000|5", "2|5000|0|5000|0", "3|2000|0|2000|0" }, host.Rows("select LedgerFK, FeeAmount, DeductAmout, TotalAmount, DeductReason from FT_FeeAllot where App_No = 3 order by LedgerFK"));
     }
 
     [Theory]

@@ -11,26 +11,23 @@ using System.Web.UI.HtmlControls;
 
 public partial class Commom_Selection_Process : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
-    public string subjectcode(string textcri)
+    public string getTextVal(string textcode)
     {
-        string subjectname = "";
+        string textval = "";
         try
         {
-            DataSet subjn1 = new DataSet();
-            string safeTextCri = Convert.ToString(textcri).Replace("'", "''");
+            string safeTextCode = textcode.Replace("'", "''");
             string safeCollegeCode = Session["collegecode"].ToString().Replace("'", "''");
-            string subname = "select TextVal from textvaltable where TextCode ='" + safeTextCri + "' and college_code ='" + safeCollegeCode + "' ";
+            string selectquery = "select TextVal from textvaltable where TextCode ='" + safeTextCode + "' and college_code ='" + safeCollegeCode + "' ";
 
-            subjn1.Clear();
-
-            subjn1 = dt.select_method_wo_parameter(subname, "Text");
-            if (subjn1.Tables[0].Rows.Count > 0)
+            DataSet dsTextVal = dt.select_method_wo_parameter(selectquery, "Text");
+            if (dsTextVal.Tables[0].Rows.Count > 0)
             {
-                subjectname = Convert.ToString(subjn1.Tables[0].Rows[0]["TextVal"]);
+                textval = Convert.ToString(dsTextVal.Tables[0].Rows[0]["TextVal"]);
             }
         }
         catch
         { }
-        return subjectname;
+        return textval;
     }
 }

@@ -688,7 +688,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
             }
             sheet.Cells[row, 2].Text = Convert.ToString(applicant["app_formno"]);
             sheet.Cells[row, 3].Text = Convert.ToString(applicant["stud_name"]);
-            sheet.Cells[row, 4].Text = subjectcode(Convert.ToString(applicant["seattype"]));
+            sheet.Cells[row, 4].Text = getTextVal(Convert.ToString(applicant["seattype"]));
         }
         spread.Visible = applicants.Rows.Count > 0;
     }

@@ -29,20 +29,20 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
 
     public void admitsave(bool showFee)
     {
-        int already = 0;
+        int ticked = 0;
         int savecount = 0;
         string appno = "";
         FpSpread3.SaveChanges();
         string dep_code = "";
         string seattype = "";
-        string lg = "";
-        double load = 0;
+        string ledgerid = "";
+        double fee_amt = 0;
         double dec_val = 0;
         string dec_res = "";
         double tot_amt = 0;
-        string reff = "";
+        string refund = "";
         string textcri = "";
-        string headeridvalues = "";
+        string headerid = "";
         double fineval = 0;
         string paymode = "";
         string selectquery = "";
@@ -105,7 +105,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                     bool savefee = false;
                     double cons_amt_tot = 00;
                     string Reason = string.Empty;
-                    int value = 0;
+                    int cons_type = 0;
 
                     Hashtable HTConHeaderF = new Hashtable();
                     Hashtable HTConLedgerF = new Hashtable();
@@ -116,18 +116,18 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                     {
                         if (rbtype.SelectedIndex == 0)
                         {
-                            value = 0;
+                            cons_type = 0;
                         }
                         else
                         {
-                            value = 1;
+                            cons_type = 1;
                         }
 
                         if (ddlconces.Items.Count > 0 && ddlconces.SelectedItem.Text.Trim() != "Select")
                         {
                             Reason = Convert.ToString(ddlconces.SelectedItem.Value);
 
-                            deductionAmount(dep_code, Reason, tcod, value, ref HTConHeaderF, ref HTConLedgerF);
+                            deductionAmount(dep_code, Reason, tcod, cons_type, ref HTConHeaderF, ref HTConLedgerF);
                             checkconces = HTConLedgerF.Count == 0 ? false : true;
                         }
                         else
@@ -152,8 +152,8 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                 FpSpread3.SaveChanges();
                                 for (int i = 1; i < FpSpread3.Sheets[0].Rows.Count; i++)
                                 {
-                                    int.TryParse(Convert.ToString(FpSpread3.Sheets[0].Cells[i, 1].Value), out already);
-                                    if (already == 1)
+                                    int.TryParse(Convert.ToString(FpSpread3.Sheets[0].Cells[i, 1].Value), out ticked);
+                                    if (ticked == 1)
                                     {
                                         savefee = false;
                                         appno = Convert.ToString(FpSpread3.Sheets[0].Cells[i, 0].Tag);
@@ -166,7 +166,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                             {
                                                 if (getvalce.Trim() == "1")
                                                 {
-                                                    generalFeeallot(dep_code, seattype, bat, getfinid, appno, HTConHeaderF, HTConLedgerF, ref savefee, ref savecount, value, Reason, catv);
+                                                    generalFeeallot(dep_code, seattype, bat, getfinid, appno, HTConHeaderF, HTConLedgerF, ref savefee, ref savecount, cons_type, Reason, catv);
                                                 }
                                                 else
                                                 {
@@ -181,7 +181,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                 {
                                                     Label lblHeader = (Label)gridFeeDet.Rows[h].FindControl("lblAdmHeaderId");
                                                     Label lblLedger = (Label)gridFeeDet.Rows[h].FindControl("lblAdmLedgerId");
-                                                    TextBox txtFeee = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmFeeAllot");
+                                                    TextBox txtFee = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmFeeAllot");
                                                     TextBox txtDedu = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmDeduc");
                                                     Label lblDeduReason = (Label)gridFeeDet.Rows[h].FindControl("lblAdmDedRes");
                                                     Label lblTotal = (Label)gridFeeDet.Rows[h].FindControl("lblAdmFeeTotal");
@@ -190,34 +190,34 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                     Label lblRefund = (Label)gridFeeDet.Rows[h].FindControl("lblAdmRefund");
 
 
-                                                    headeridvalues = Convert.ToString(lblHeader.Text);
-                                                    lg = Convert.ToString(lblLedger.Text);
+                                                    headerid = Convert.ToString(lblHeader.Text);
+                                                    ledgerid = Convert.ToString(lblLedger.Text);
 
-                                                    double.TryParse(Convert.ToString(txtFeee.Text), out load);
+                                                    double.TryParse(Convert.ToString(txtFee.Text), out fee_amt);
                                                     double.TryParse(Convert.ToString(txtDedu.Text), out dec_val);
                                                     double.TryParse(Convert.ToString(lblTotal.Text), out tot_amt);
                                                     dec_res = lblDeduReason.Text;
 
-                                                    tot_amt = load - dec_val;
+                                                    tot_amt = fee_amt - dec_val;
                                                     cons_amt_tot = 0;
 
-                                                    if (HTConHeaderF.ContainsKey(Convert.ToString(headeridvalues)) && HTConLedgerF.ContainsKey(Convert.ToString(lg)) && tot_amt != 0)
+                                                    if (HTConHeaderF.ContainsKey(Convert.ToString(headerid)) && HTConLedgerF.ContainsKey(Convert.ToString(ledgerid)) && tot_amt != 0)
                                                     {
-                                                        double.TryParse(Convert.ToString(HTConLedgerF[lg]), out cons_amt_tot);
-                                                        getInsertValues(value, ref tot_amt, ref cons_amt_tot, ref dec_val);
+                                                        double.TryParse(Convert.ToString(HTConLedgerF[ledgerid]), out cons_amt_tot);
+                                                        getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
                                                         dec_res = Reason;
                                                     }
                                                     else
                                                     {
-                                                        getInsertValues(value, ref tot_amt, ref cons_amt_tot, ref dec_val);
+                                                        getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
                                                     }
 
                                                     double.TryParse(Convert.ToString(lblFine.Text), out fineval);
-                                                    reff = lblRefund.Text;
+                                                    refund = lblRefund.Text;
                                                     textcri = catv;
                                                     paymode = lblPaymode.Text;
 
-                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + lg + "') and HeaderFK in('" + headeridvalues + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + load + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + reff + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + lg + "') and HeaderFK in('" + headeridvalues + "') and FeeCategory in('" + textcri + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + lg + "','" + headeridvalues + "','" + load + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + reff + "','0','','" + paymode + "','" + textcri + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
+                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + fee_amt + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + refund + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + textcri + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + ledgerid + "','" + headerid + "','" + fee_amt + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + refund + "','0','','" + paymode + "','" + textcri + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
                                                     dt.update_method_wo_parameter(update, "text");
                                                     savefee = true;
                                                     savecount = 1;
@@ -262,8 +262,8 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                 FpSpread1.SaveChanges();
                                 for (int i = 1; i < FpSpread1.Sheets[0].Rows.Count; i++)
                                 {
-                                    already = Convert.ToInt32(FpSpread1.Sheets[0].Cells[i, 1].Value);
-                                    if (already == 1)
+                                    ticked = Convert.ToInt32(FpSpread1.Sheets[0].Cells[i, 1].Value);
+                                    if (ticked == 1)
                                     {
                                         savefee = false;
                                         appno = Convert.ToString(FpSpread1.Sheets[0].Cells[i, 0].Tag);
@@ -276,7 +276,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                             {
                                                 if (getvalce.Trim() == "1")
                                                 {
-                                                    generalFeeallot(dep_code, seattype, bat, getfinid, appno, HTConHeaderF, HTConLedgerF, ref savefee, ref savecount, value, Reason, catv);
+                                                    generalFeeallot(dep_code, seattype, bat, getfinid, appno, HTConHeaderF, HTConLedgerF, ref savefee, ref savecount, cons_type, Reason, catv);
                                                 }
                                                 else
                                                 {
@@ -291,7 +291,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                 {
                                                     Label lblHeader = (Label)gridFeeDet.Rows[h].FindControl("lblAdmHeaderId");
                                                     Label lblLedger = (Label)gridFeeDet.Rows[h].FindControl("lblAdmLedgerId");
-                                                    TextBox txtFeee = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmFeeAllot");
+                                                    TextBox txtFee = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmFeeAllot");
                                                     TextBox txtDedu = (TextBox)gridFeeDet.Rows[h].FindControl("txtAdmDeduc");
                                                     Label lblDeduReason = (Label)gridFeeDet.Rows[h].FindControl("lblAdmDedRes");
                                                     Label lblTotal = (Label)gridFeeDet.Rows[h].FindControl("lblAdmFeeTotal");
@@ -300,33 +300,33 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                     Label lblRefund = (Label)gridFeeDet.Rows[h].FindControl("lblAdmRefund");
 
 
-                                                    headeridvalues = Convert.ToString(lblHeader.Text);
-                                                    lg = Convert.ToString(lblLedger.Text);
+                                                    headerid = Convert.ToString(lblHeader.Text);
+                                                    ledgerid = Convert.ToString(lblLedger.Text);
                                                     dec_res = lblDeduReason.Text;
 
-                                                    double.TryParse(Convert.ToString(txtFeee.Text), out load);
+                                                    double.TryParse(Convert.ToString(txtFee.Text), out fee_amt);
                                                     double.TryParse(Convert.ToString(txtDedu.Text), out dec_val);
                                                     double.TryParse(Convert.ToString(lblTotal.Text), out tot_amt);
-                                                    tot_amt = load - dec_val;
+                                                    tot_amt = fee_amt - dec_val;
                                                     cons_amt_tot = 0;
 
-                                                    if (HTConHeaderF.ContainsKey(Convert.ToString(headeridvalues)) && HTConLedgerF.ContainsKey(Convert.ToString(lg)) && tot_amt != 0)
+                                                    if (HTConHeaderF.ContainsKey(Convert.ToString(headerid)) && HTConLedgerF.ContainsKey(Convert.ToString(ledgerid)) && tot_amt != 0)
                                                     {
-                                                        double.TryParse(Convert.ToString(HTConLedgerF[lg]), out cons_amt_tot);
-                                                        getInsertValues(value, ref tot_amt, ref cons_amt_tot, ref dec_val);
+                                                        double.TryParse(Convert.ToString(HTConLedgerF[ledgerid]), out cons_amt_tot);
+                                                        getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
                                                         dec_res = Reason;
                                                     }
                                                     else
                                                     {
-                                                        getInsertValues(value, ref tot_amt, ref cons_amt_tot, ref dec_val);
+                                                        getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
                                                     }
 
                                                     double.TryParse(Convert.ToString(lblFine.Text), out fineval);
-                                                    reff = lblRefund.Text;
+                                                    refund = lblRefund.Text;
                                                     textcri = catv;
                                                     paymode = lblPaymode.Text;
 
-                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + lg + "') and HeaderFK in('" + headeridvalues + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + load + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + reff + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + lg + "') and HeaderFK in('" + headeridvalues + "') and FeeCategory in('" + textcri + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + lg + "','" + headeridvalues + "','" + load + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + reff + "','0','','" + paymode + "','" + textcri + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
+                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + fee_amt + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + refund + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + textcri + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + ledgerid + "','" + headerid + "','" + fee_amt + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + refund + "','0','','" + paymode + "','" + textcri + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
                                                     dt.update_method_wo_parameter(update, "text");
                                                     savefee = true;
                                                     savecount = 1;
@@ -399,54 +399,54 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         }
     }
 
-    protected void generalFeeallot(string degreecode, string seattype, string batchyear, string getfinid, string app_no, Hashtable conHeaderfk, Hashtable conLedgerfk, ref bool cheCkSave, ref int fllg, int type, string consReason, string textcode)
+    protected void generalFeeallot(string degreecode, string seattype, string batchyear, string getfinid, string app_no, Hashtable conHeaderfk, Hashtable conLedgerfk, ref bool savefee, ref int savecount, int type, string consReason, string textcode)
     {
         string hedval = "";
         string ledval = "";
 
         double feeval = 00;
-        double devav = 00;
-        string dedval = "";
+        double dedamt = 00;
+        string dedreason = "";
         double totalfeeval = 00;
         string rebval = "";
-        string textcri = "";
+        string feecategory = "";
         string paymodeval = "";
         double cons_amt_tot = 00;
         double fineamount = 00;
 
-        string sqlstr2 = " select LedgerFK,HeaderFK,PayMode,FeeAmount,deductAmout,DeductReason,TotalAmount,RefundAmount,FeeCategory,FineAmount from FT_FeeAllotDegree where DegreeCode='" + degreecode + "' and BatchYear ='" + batchyear + "' and SeatType ='" + seattype + "' and FeeCategory ='" + textcode + "' and FinYearFK ='" + getfinid + "'";
-        ds = d2.select_method_wo_parameter(sqlstr2, "text");
+        string sqlstr = " select LedgerFK,HeaderFK,PayMode,FeeAmount,deductAmout,DeductReason,TotalAmount,RefundAmount,FeeCategory,FineAmount from FT_FeeAllotDegree where DegreeCode='" + degreecode + "' and BatchYear ='" + batchyear + "' and SeatType ='" + seattype + "' and FeeCategory ='" + textcode + "' and FinYearFK ='" + getfinid + "'";
+        ds = d2.select_method_wo_parameter(sqlstr, "text");
 
         if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
         {
-            for (int ijk1 = 0; ijk1 < ds.Tables[0].Rows.Count; ijk1++)
+            for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                hedval = Convert.ToString(ds.Tables[0].Rows[ijk1]["HeaderFK"]);
-                ledval = Convert.ToString(ds.Tables[0].Rows[ijk1]["LedgerFK"]).Trim();
-                double.TryParse(Convert.ToString(ds.Tables[0].Rows[ijk1]["FeeAmount"]), out feeval);
-                double.TryParse(Convert.ToString(ds.Tables[0].Rows[ijk1]["deductAmout"]), out devav);
-                dedval = Convert.ToString(ds.Tables[0].Rows[ijk1]["DeductReason"]);
-                double.TryParse(Convert.ToString(ds.Tables[0].Rows[ijk1]["TotalAmount"]), out totalfeeval);
-                double.TryParse(Convert.ToString(ds.Tables[0].Rows[ijk1]["FineAmount"]), out fineamount);
-                rebval = Convert.ToString(ds.Tables[0].Rows[ijk1]["RefundAmount"]);
-                textcri = Convert.ToString(ds.Tables[0].Rows[ijk1]["FeeCategory"]);
-                paymodeval = Convert.ToString(ds.Tables[0].Rows[ijk1]["PayMode"]);
+                hedval = Convert.ToString(ds.Tables[0].Rows[i]["HeaderFK"]);
+                ledval = Convert.ToString(ds.Tables[0].Rows[i]["LedgerFK"]).Trim();
+                double.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["FeeAmount"]), out feeval);
+                double.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["deductAmout"]), out dedamt);
+                dedreason = Convert.ToString(ds.Tables[0].Rows[i]["DeductReason"]);
+                double.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["TotalAmount"]), out totalfeeval);
+                double.TryParse(Convert.ToString(ds.Tables[0].Rows[i]["FineAmount"]), out fineamount);
+                rebval = Convert.ToString(ds.Tables[0].Rows[i]["RefundAmount"]);
+                feecategory = Convert.ToString(ds.Tables[0].Rows[i]["FeeCategory"]);
+                paymodeval = Convert.ToString(ds.Tables[0].Rows[i]["PayMode"]);
                 cons_amt_tot = 0;
                 if (conHeaderfk.ContainsKey(Convert.ToString(hedval)) && conLedgerfk.ContainsKey(Convert.ToString(ledval)) && totalfeeval != 0)
                 {
                     double.TryParse(Convert.ToString(conLedgerfk[ledval]), out cons_amt_tot);
-                    getInsertValues(type, ref totalfeeval, ref cons_amt_tot, ref devav);
-                    dedval = consReason;
+                    getInsertValues(type, ref totalfeeval, ref cons_amt_tot, ref dedamt);
+                    dedreason = consReason;
                 }
                 else
                 {
-                    getInsertValues(type, ref totalfeeval, ref cons_amt_tot, ref devav);
+                    getInsertValues(type, ref totalfeeval, ref cons_amt_tot, ref dedamt);
                 }
 
-                string insert = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledval + "') and HeaderFK in('" + hedval + "') and FeeCategory in('" + textcode + "')  and App_No in('" + app_no + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + feeval + "',PaidAmount='0' ,DeductAmout='" + devav + "',DeductReason='" + dedval + "',FromGovtAmt='0',TotalAmount='" + totalfeeval + "',RefundAmount='" + rebval + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymodeval + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineamount + "',BalAmount='" + totalfeeval + "' where LedgerFK in('" + ledval + "') and HeaderFK in('" + hedval + "') and FeeCategory in('" + textcri + "') and App_No in('" + app_no + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + app_no + ",'" + ledval + "','" + hedval + "','" + feeval + "','" + devav + "','" + dedval + "','0','" + totalfeeval + "','" + rebval + "','0','','" + paymodeval + "','" + textcri + "','','0','','0','" + fineamount + "','" + totalfeeval + "','" + getfinid + "')";
+                string insert = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledval + "') and HeaderFK in('" + hedval + "') and FeeCategory in('" + textcode + "')  and App_No in('" + app_no + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + feeval + "',PaidAmount='0' ,DeductAmout='" + dedamt + "',DeductReason='" + dedreason + "',FromGovtAmt='0',TotalAmount='" + totalfeeval + "',RefundAmount='" + rebval + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymodeval + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineamount + "',BalAmount='" + totalfeeval + "' where LedgerFK in('" + ledval + "') and HeaderFK in('" + hedval + "') and FeeCategory in('" + feecategory + "') and App_No in('" + app_no + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + app_no + ",'" + ledval + "','" + hedval + "','" + feeval + "','" + dedamt + "','" + dedreason + "','0','" + totalfeeval + "','" + rebval + "','0','','" + paymodeval + "','" + feecategory + "','','0','','0','" + fineamount + "','" + totalfeeval + "','" + getfinid + "')";
                 dt.update_method_wo_parameter(insert, "text");
-                cheCkSave = true;
-                fllg = 1;
+                savefee = true;
+                savecount = 1;
 
             }
         }

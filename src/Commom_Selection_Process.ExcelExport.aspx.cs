@@ -20,10 +20,9 @@ public partial class Commom_Selection_Process : System.Web.UI.Page,System.Web.Se
     {
         try
         {
-            string strexcelname;
-            strexcelname = txt_excelname.Text;
+            string strexcelname = txt_excelname.Text;
 
-            if (strexcelname.ToString().Trim() != "")
+            if (strexcelname.Trim() != "")
             {
                 // Tab 0 maps to FpSpread3, tab 1 to FpSpread1 and tab 2 to FpSpread2. Any other
                 // index leaves the popup state unchanged and exports nothing.

@@ -41,7 +41,6 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         string dec_res = "";
         double tot_amt = 0;
         string refund = "";
-        string textcri = "";
         string headerid = "";
         double fineval = 0;
         string paymode = "";
@@ -50,17 +49,14 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         ArrayList saveapp = new ArrayList();
         string catv = string.Empty;
 
-        ListItem cheakliscat = new ListItem();
-        string bat = Convert.ToString(ddl_batch.SelectedItem.Value);
+        string bat = ddl_batch.SelectedItem.Value;
         bool upflg = false;
-        DateTime admDate = new DateTime();
-        admDate = TextToDate(txt_curdate);
+        DateTime admDate = TextToDate(txt_curdate);
 
-        seattype = Convert.ToString(ddl_seattype.SelectedItem.Value);
-        dep_code = Convert.ToString(ddldept.SelectedItem.Value);
-        bat = Convert.ToString(ddl_batch.SelectedItem.Value);
+        seattype = ddl_seattype.SelectedItem.Value;
+        dep_code = ddldept.SelectedItem.Value;
         string sem = ddl_sem.Items.Count > 0 ? ddl_sem.SelectedItem.Value : "1";
-        string getfinid = d2.getCurrentFinanceYear(user_code, Convert.ToString(ddl_collegename.SelectedItem.Value));
+        string getfinid = d2.getCurrentFinanceYear(user_code, ddl_collegename.SelectedItem.Value);
         string feeapp = d2.GetFunction("select value from Master_Settings where settings ='GeneralFeeAllot' and usercode ='" + user_code + "'");
         string multipleTerm = d2.GetFunction("select LinkValue from New_InsSettings where LinkName='IncludeMultipleTermSettings' and user_code ='" + user_code + "' and college_code ='" + ddl_collegename.SelectedItem.Value + "'");
         if (multipleTerm == "1")
@@ -79,17 +75,13 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         }
         if (catv == "0" || catv == "" || string.IsNullOrEmpty(catv))
         {
-            cheakliscat = getFeecategoryNEW(ddl_sem.SelectedItem.Value);
-            catv = cheakliscat.Value;
+            catv = getFeecategoryNEW(ddl_sem.SelectedItem.Value).Value;
         }
         if (catv != "0" && getfinid != "" && getfinid != "0")
         {
-            string ss = catv;
-            string[] sp = ss.Split(',');
-            foreach (string sa in sp)
+            foreach (string category in catv.Split(','))
             {
-                string tcod = Convert.ToString(sa);
-                catv = Convert.ToString(sa);
+                catv = category;
                 selectquery = " select LedgerFK,HeaderFK,PayMode,FeeAmount,deductAmout,DeductReason,TotalAmount,RefundAmount,FeeCategory,FineAmount from FT_FeeAllotDegree where DegreeCode='" + dep_code + "' and BatchYear ='" + bat + "' and SeatType ='" + seattype + "' and FeeCategory ='" + catv + "' and FinYearFK ='" + getfinid + "'";
                 ds = d2.select_method_wo_parameter(selectquery, "text");
                 if (feeapp == "1" && ds.Tables[0].Rows.Count == 0 && catv != "-1")
@@ -103,7 +95,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                 {
                     bool checkconces = false;
                     bool savefee = false;
-                    double cons_amt_tot = 00;
+                    double cons_amt_tot = 0;
                     string Reason = string.Empty;
                     int cons_type = 0;
 
@@ -125,10 +117,10 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
 
                         if (ddlconces.Items.Count > 0 && ddlconces.SelectedItem.Text.Trim() != "Select")
                         {
-                            Reason = Convert.ToString(ddlconces.SelectedItem.Value);
+                            Reason = ddlconces.SelectedItem.Value;
 
-                            deductionAmount(dep_code, Reason, tcod, cons_type, ref HTConHeaderF, ref HTConLedgerF);
-                            checkconces = HTConLedgerF.Count == 0 ? false : true;
+                            deductionAmount(dep_code, Reason, catv, cons_type, ref HTConHeaderF, ref HTConLedgerF);
+                            checkconces = HTConLedgerF.Count != 0;
                         }
                         else
                         {
@@ -144,7 +136,6 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
 
                     if (checkconces)
                     {
-                        string getvalce = d2.GetFunction("select value from Master_Settings where settings='GeneralFeeAllot' and usercode='" + user_code + "'");
                         if (TabContainer1.ActiveTabIndex == 0)
                         {
                             if (upflg == false)
@@ -158,13 +149,13 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                         savefee = false;
                                         appno = Convert.ToString(FpSpread3.Sheets[0].Cells[i, 0].Tag);
                                         bat = d2.GetFunction("select batch_year from applyn where app_no='" + appno + "'").Trim();
-                                        dep_code = returnStudDeg(Convert.ToString(FpSpread3.Sheets[0].Cells[i, 0].Tag));
+                                        dep_code = returnStudDeg(appno);
                                         seattype = d2.GetFunction("select seattype from applyn where app_no ='" + appno + "'");
                                         if (getfinid.Trim() != "" && getfinid.Trim() != "0" && seattype.Trim() != "" && seattype.Trim() != "0")
                                         {
                                             if (showFee == false)
                                             {
-                                                if (getvalce.Trim() == "1")
+                                                if (feeapp.Trim() == "1")
                                                 {
                                                     generalFeeallot(dep_code, seattype, bat, getfinid, appno, HTConHeaderF, HTConLedgerF, ref savefee, ref savecount, cons_type, Reason, catv);
                                                 }
@@ -190,18 +181,18 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                     Label lblRefund = (Label)gridFeeDet.Rows[h].FindControl("lblAdmRefund");
 
 
-                                                    headerid = Convert.ToString(lblHeader.Text);
-                                                    ledgerid = Convert.ToString(lblLedger.Text);
+                                                    headerid = lblHeader.Text;
+                                                    ledgerid = lblLedger.Text;
 
-                                                    double.TryParse(Convert.ToString(txtFee.Text), out fee_amt);
-                                                    double.TryParse(Convert.ToString(txtDedu.Text), out dec_val);
-                                                    double.TryParse(Convert.ToString(lblTotal.Text), out tot_amt);
+                                                    double.TryParse(txtFee.Text, out fee_amt);
+                                                    double.TryParse(txtDedu.Text, out dec_val);
+                                                    double.TryParse(lblTotal.Text, out tot_amt);
                                                     dec_res = lblDeduReason.Text;
 
                                                     tot_amt = fee_amt - dec_val;
                                                     cons_amt_tot = 0;
 
-                                                    if (HTConHeaderF.ContainsKey(Convert.ToString(headerid)) && HTConLedgerF.ContainsKey(Convert.ToString(ledgerid)) && tot_amt != 0)
+                                                    if (HTConHeaderF.ContainsKey(headerid) && HTConLedgerF.ContainsKey(ledgerid) && tot_amt != 0)
                                                     {
                                                         double.TryParse(Convert.ToString(HTConLedgerF[ledgerid]), out cons_amt_tot);
                                                         getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
@@ -212,12 +203,11 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                         getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
                                                     }
 
-                                                    double.TryParse(Convert.ToString(lblFine.Text), out fineval);
+                                                    double.TryParse(lblFine.Text, out fineval);
                                                     refund = lblRefund.Text;
-                                                    textcri = catv;
                                                     paymode = lblPaymode.Text;
 
-                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + fee_amt + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + refund + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + textcri + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + ledgerid + "','" + headerid + "','" + fee_amt + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + refund + "','0','','" + paymode + "','" + textcri + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
+                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + fee_amt + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + refund + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + ledgerid + "','" + headerid + "','" + fee_amt + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + refund + "','0','','" + paymode + "','" + catv + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
                                                     dt.update_method_wo_parameter(update, "text");
                                                     savefee = true;
                                                     savecount = 1;
@@ -268,13 +258,13 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                         savefee = false;
                                         appno = Convert.ToString(FpSpread1.Sheets[0].Cells[i, 0].Tag);
                                         bat = d2.GetFunction("select batch_year from applyn where app_no='" + appno + "'").Trim();
-                                        dep_code = returnStudDeg(Convert.ToString(FpSpread1.Sheets[0].Cells[i, 0].Tag));
+                                        dep_code = returnStudDeg(appno);
                                         seattype = d2.GetFunction("select seattype  from applyn where app_no ='" + appno + "'");
                                         if (getfinid.Trim() != "" && getfinid.Trim() != "0" && seattype.Trim() != "" && seattype.Trim() != "0")
                                         {
                                             if (showFee == false)
                                             {
-                                                if (getvalce.Trim() == "1")
+                                                if (feeapp.Trim() == "1")
                                                 {
                                                     generalFeeallot(dep_code, seattype, bat, getfinid, appno, HTConHeaderF, HTConLedgerF, ref savefee, ref savecount, cons_type, Reason, catv);
                                                 }
@@ -300,17 +290,17 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                     Label lblRefund = (Label)gridFeeDet.Rows[h].FindControl("lblAdmRefund");
 
 
-                                                    headerid = Convert.ToString(lblHeader.Text);
-                                                    ledgerid = Convert.ToString(lblLedger.Text);
+                                                    headerid = lblHeader.Text;
+                                                    ledgerid = lblLedger.Text;
                                                     dec_res = lblDeduReason.Text;
 
-                                                    double.TryParse(Convert.ToString(txtFee.Text), out fee_amt);
-                                                    double.TryParse(Convert.ToString(txtDedu.Text), out dec_val);
-                                                    double.TryParse(Convert.ToString(lblTotal.Text), out tot_amt);
+                                                    double.TryParse(txtFee.Text, out fee_amt);
+                                                    double.TryParse(txtDedu.Text, out dec_val);
+                                                    double.TryParse(lblTotal.Text, out tot_amt);
                                                     tot_amt = fee_amt - dec_val;
                                                     cons_amt_tot = 0;
 
-                                                    if (HTConHeaderF.ContainsKey(Convert.ToString(headerid)) && HTConLedgerF.ContainsKey(Convert.ToString(ledgerid)) && tot_amt != 0)
+                                                    if (HTConHeaderF.ContainsKey(headerid) && HTConLedgerF.ContainsKey(ledgerid) && tot_amt != 0)
                                                     {
                                                         double.TryParse(Convert.ToString(HTConLedgerF[ledgerid]), out cons_amt_tot);
                                                         getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
@@ -321,12 +311,11 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                                                         getInsertValues(cons_type, ref tot_amt, ref cons_amt_tot, ref dec_val);
                                                     }
 
-                                                    double.TryParse(Convert.ToString(lblFine.Text), out fineval);
+                                                    double.TryParse(lblFine.Text, out fineval);
                                                     refund = lblRefund.Text;
-                                                    textcri = catv;
                                                     paymode = lblPaymode.Text;
 
-                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + fee_amt + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + refund + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + textcri + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + ledgerid + "','" + headerid + "','" + fee_amt + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + refund + "','0','','" + paymode + "','" + textcri + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
+                                                    string update = "if exists (select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "')  and App_No in('" + appno + "')) update FT_FeeAllot set AllotDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',MemType='1',FeeAmount='" + fee_amt + "',PaidAmount='0' ,DeductAmout='" + dec_val + "',DeductReason='" + dec_res + "',FromGovtAmt='0',TotalAmount='" + tot_amt + "',RefundAmount='" + refund + "',IsFeeDeposit='0',FeeAmountMonthly='',PayMode='" + paymode + "',PayStartDate='',PaidStatus='0',DueDate='" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',DueAmount='0',FineAmount='" + fineval + "',BalAmount='" + tot_amt + "' where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + headerid + "') and FeeCategory in('" + catv + "') and App_No in('" + appno + "') else INSERT INTO FT_FeeAllot(AllotDate,MemType,App_No,LedgerFK,HeaderFK,FeeAmount,DeductAmout,DeductReason,FromGovtAmt,TotalAmount,RefundAmount,IsFeeDeposit,FeeAmountMonthly,PayMode,FeeCategory,PayStartDate,PaidStatus,DueDate,DueAmount,FineAmount,BalAmount,FinYearFK) VALUES('" + System.DateTime.Now.ToString("MM/dd/yyyy") + "',1," + appno + ",'" + ledgerid + "','" + headerid + "','" + fee_amt + "','" + dec_val + "','" + dec_res + "','0','" + tot_amt + "','" + refund + "','0','','" + paymode + "','" + catv + "','','0','','0','" + fineval + "','" + tot_amt + "','" + getfinid + "')";
                                                     dt.update_method_wo_parameter(update, "text");
                                                     savefee = true;
                                                     savecount = 1;
@@ -404,15 +393,15 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         string hedval = "";
         string ledval = "";
 
-        double feeval = 00;
-        double dedamt = 00;
+        double feeval = 0;
+        double dedamt = 0;
         string dedreason = "";
-        double totalfeeval = 00;
+        double totalfeeval = 0;
         string rebval = "";
         string feecategory = "";
         string paymodeval = "";
-        double cons_amt_tot = 00;
-        double fineamount = 00;
+        double cons_amt_tot = 0;
+        double fineamount = 0;
 
         string sqlstr = " select LedgerFK,HeaderFK,PayMode,FeeAmount,deductAmout,DeductReason,TotalAmount,RefundAmount,FeeCategory,FineAmount from FT_FeeAllotDegree where DegreeCode='" + degreecode + "' and BatchYear ='" + batchyear + "' and SeatType ='" + seattype + "' and FeeCategory ='" + textcode + "' and FinYearFK ='" + getfinid + "'";
         ds = d2.select_method_wo_parameter(sqlstr, "text");
@@ -432,7 +421,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
                 feecategory = Convert.ToString(ds.Tables[0].Rows[i]["FeeCategory"]);
                 paymodeval = Convert.ToString(ds.Tables[0].Rows[i]["PayMode"]);
                 cons_amt_tot = 0;
-                if (conHeaderfk.ContainsKey(Convert.ToString(hedval)) && conLedgerfk.ContainsKey(Convert.ToString(ledval)) && totalfeeval != 0)
+                if (conHeaderfk.ContainsKey(hedval) && conLedgerfk.ContainsKey(ledval) && totalfeeval != 0)
                 {
                     double.TryParse(Convert.ToString(conLedgerfk[ledval]), out cons_amt_tot);
                     getInsertValues(type, ref totalfeeval, ref cons_amt_tot, ref dedamt);
@@ -464,7 +453,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
             string batchYear = string.Empty;
             string admitMode = string.Empty;
             admissionNoGeneration();
-            college_code = Convert.ToString(ddl_collegename.SelectedItem.Value);
+            college_code = ddl_collegename.SelectedItem.Value;
 
             string selQ = "select seattype,stud_name,app_formno,batch_year,mode from applyn where app_no ='" + app_no + "'";
             DataSet dsSel = d2.select_method_wo_parameter(selQ, "Text");
@@ -615,7 +604,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
     protected void ddl_collegename_SelectedIndexChanged(object sender, EventArgs e)
     {
         Hashtable hat = new Hashtable();
-        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        hat.Add("@college", ddl_collegename.SelectedValue);
         ddl_batch.DataSource = d2.select_method_with_parameter("select distinct batch_year from applyn where college_code=@college order by batch_year desc", hat, "Text");
         ddl_batch.DataTextField = "batch_year";
         ddl_batch.DataValueField = "batch_year";
@@ -641,7 +630,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
     {
         Hashtable hat = new Hashtable();
         hat.Add("@criteria", criteria);
-        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        hat.Add("@college", ddl_collegename.SelectedValue);
         ddl.DataSource = d2.select_method_with_parameter("select TextVal,TextCode from TextValTable where TextCriteria=@criteria and college_code=@college order by TextCode", hat, "Text");
         ddl.DataTextField = "TextVal";
         ddl.DataValueField = "TextCode";
@@ -664,9 +653,9 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
     private void loadspread(Farpoint.FpSpread spread, string status, bool select)
     {
         Hashtable hat = new Hashtable();
-        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
-        hat.Add("@batch", Convert.ToString(ddl_batch.SelectedValue));
-        hat.Add("@degree", Convert.ToString(ddldept.SelectedValue));
+        hat.Add("@college", ddl_collegename.SelectedValue);
+        hat.Add("@batch", ddl_batch.SelectedValue);
+        hat.Add("@degree", ddldept.SelectedValue);
         DataTable applicants = d2.select_method_with_parameter("select app_no,app_formno,stud_name,seattype from applyn where college_code=@college and batch_year=@batch and degree_code=@degree and " + status + " order by app_no", hat, "Text").Tables[0];
         Farpoint.SheetView sheet = spread.Sheets[0];
         sheet.RowCount = 0;
@@ -715,11 +704,11 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         if (ShowFeeStruct() == 1)
         {
             Hashtable hat = new Hashtable();
-            hat.Add("@degree", Convert.ToString(ddldept.SelectedValue));
-            hat.Add("@batch", Convert.ToString(ddl_batch.SelectedValue));
-            hat.Add("@seattype", Convert.ToString(ddl_seattype.SelectedValue));
+            hat.Add("@degree", ddldept.SelectedValue);
+            hat.Add("@batch", ddl_batch.SelectedValue);
+            hat.Add("@seattype", ddl_seattype.SelectedValue);
             hat.Add("@feecategory", getFeecategoryNEW(ddl_sem.SelectedValue).Value);
-            hat.Add("@finyear", d2.getCurrentFinanceYear(user_code, Convert.ToString(ddl_collegename.SelectedValue)));
+            hat.Add("@finyear", d2.getCurrentFinanceYear(user_code, ddl_collegename.SelectedValue));
             DataTable fees = d2.select_method_with_parameter("select HeaderFK,LedgerFK,PayMode,FeeAmount,DeductAmout,DeductReason,TotalAmount as TotalAmt,RefundAmount,FineAmount from FT_FeeAllotDegree where DegreeCode=@degree and BatchYear=@batch and SeatType=@seattype and FeeCategory=@feecategory and FinYearFK=@finyear", hat, "Text").Tables[0];
             gridFeeDet.DataSource = fees;
             gridFeeDet.DataBind();
@@ -744,7 +733,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         {
             Hashtable hat = new Hashtable();
             hat.Add("@reason", txtadd.Text.Trim());
-            hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+            hat.Add("@college", ddl_collegename.SelectedValue);
             d2.update_method_with_parameter("insert into TextValTable (TextVal,TextCriteria,college_code) values (@reason,'AdmRe',@college)", hat, "Text");
             bindTextVal(ddlreason, "AdmRe");
         }
@@ -777,7 +766,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
     {
         Hashtable hat = new Hashtable();
         hat.Add("@textval", semester + " Semester");
-        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        hat.Add("@college", ddl_collegename.SelectedValue);
         DataTable category = d2.select_method_with_parameter("select TextVal,TextCode from TextValTable where TextCriteria='FEECA' and TextVal=@textval and college_code=@college", hat, "Text").Tables[0];
         if (category.Rows.Count == 0)
         {
@@ -870,7 +859,7 @@ public partial class Commom_Selection_Process : System.Web.UI.Page
         Hashtable hat = new Hashtable();
         hat.Add("@linkname", linkName);
         hat.Add("@user", user_code);
-        hat.Add("@college", Convert.ToString(ddl_collegename.SelectedValue));
+        hat.Add("@college", ddl_collegename.SelectedValue);
         return getScalar("select LinkValue from New_InsSettings where LinkName=@linkname and user_code=@user and college_code=@college", hat);
     }
 
